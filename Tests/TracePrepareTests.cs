@@ -69,6 +69,8 @@ namespace Tests
             Assert.Equal(new double[] { 2, 3, 4 }, FitRange(y, 0, 4));             // clamped at the start
             Assert.Equal(new double[] { 6, 7, 8 }, FitRange(y, 6, 9));             // clamped at the stop
             Assert.Equal(new double[] { 2, 3, 4, 5, 6, 7, 8 }, FitRange(y, 9, 12)); // past the block: whole block
+            Assert.Equal(new double[] { 2, 3, 4, 5, 6, 7, 8 }, FitRange(y, 0, 1));  // before the block: whole block
+            Assert.Equal(new double[] { 3, 4 }, FitRange(new[] { NaN, NaN, NaN, 3, 4, NaN }, 0, 1));
         }
 
         [Fact]

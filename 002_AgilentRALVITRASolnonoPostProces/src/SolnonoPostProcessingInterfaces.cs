@@ -88,10 +88,10 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
             // Possible that processing bounds outside non-NaN range
             // In that case default to entire non-NaN range
             // Algorithm routines do not handle NaN values
-            if ((startIndex > lastValueIndex))
+            if ((startIndex > lastValueIndex) || (stopIndex < firstValueIndex))
             {
-                // A start beyond the last valid value leaves nothing to process, so the whole
-                // block is used instead.
+                // A start beyond the last valid value, or a stop before the first, leaves nothing
+                // to process, so the whole block is used instead.
                 startIndex = firstValueIndex;
                 stopIndex = lastValueIndex;
             }
