@@ -79,10 +79,10 @@ namespace GallaRel
     {
         /// <summary>
         /// DispId 999 written in decimal equals the 0x3e7 used by the other Init methods.
-        /// TypeLibFunc(1) is FRestricted, which keeps Init from macro-level callers; the
+        /// FRestricted keeps Init from macro-level callers; the
         /// measurement number comes before the segment number.
         /// </summary>
-        [DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int lMeasNum, [In] int lSegNum);
     }
 
@@ -94,7 +94,7 @@ namespace GallaRel
     [ComImport, Guid("93A1ACA8-1189-11D4-988C-0060B0C33310"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface ILimitTest : IEnumerable
     {
-        [DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int lMeasNum);
         /// <summary>
         /// new hides IEnumerable.GetEnumerator, so foreach over an ILimitTest binds here.
@@ -102,7 +102,7 @@ namespace GallaRel
         /// IEnumerator, whose Current values arrive as objects converted from VARIANTs.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new IEnumerator GetEnumerator();
         /// <summary>
         /// index is passed as a VARIANT, so the managed side accepts an int or any other
@@ -176,7 +176,7 @@ namespace GallaRel
         /// Restricted like the other Init methods. The marker number comes before the measurement
         /// number; both are ints, so swapping them still compiles but addresses something else.
         /// </summary>
-        [DispId(0x25), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x25), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int MarkerNumber, [In] int measurementNumber);
     }
 
@@ -247,10 +247,10 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x34)]
         void DataToDivisor();
         /// <summary>
-        /// TypeLibFunc(0x41) combines FRestricted (0x1) and FHidden (0x40). This Init is therefore
+        /// TypeLibFunc combines FRestricted (0x1) and FHidden (0x40). This Init is therefore
         /// both restricted and hidden, unlike the other Init methods, which carry only 0x1.
         /// </summary>
-        [TypeLibFunc(0x41), DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Init([In] int lMeasNum);
     }
 
@@ -272,7 +272,7 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object index);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new IEnumerator GetEnumerator();
     }
 
@@ -305,7 +305,7 @@ namespace GallaRel
         void ShowTable([In] NATableType table);
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ShowMarkerReadout([In] bool bState);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e7)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e7)]
         void Init([In] int iWindowID);
     }
 
@@ -323,14 +323,14 @@ namespace GallaRel
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Remove([Optional, DefaultParameterValue(0), In] int windowNumber);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         new IEnumerator GetEnumerator();
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E3A5AA86-B6A8-11D5-A56A-0010B509531C")]
     public interface IPowerLossSegment
     {
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e7)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e7)]
         void Init([In] int lSegmentNum);
     }
 
@@ -351,17 +351,17 @@ namespace GallaRel
         /// <summary>
         /// Restricted Init receives a SourcePowerCalibrator marshaled as an interface pointer.
         /// </summary>
-        [DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In, MarshalAs(UnmanagedType.Interface)] SourcePowerCalibrator pCalibrator);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         new IEnumerator GetEnumerator();
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0E1085FE-B6A2-11D5-A56A-0010B509531C")]
     public interface IPowerSensor
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e7), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e7), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int lSensorIndex);
     }
 
@@ -372,7 +372,7 @@ namespace GallaRel
         /// The sensor index comes before the segment number; both are plain ints, so the compiler
         /// does not check their order.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1), DispId(0x3e7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x3e7)]
         void Init([In] int lSensorIndex, [In] int lSegmentNum);
     }
 }

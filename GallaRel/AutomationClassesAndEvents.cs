@@ -127,12 +127,12 @@ namespace GallaRel {
     /// <summary>
     /// ComImport with this GUID makes new NAWindowClass() ask COM to create the object registered
     /// under that class id instead of running managed construction, and creation throws a
-    /// COMException when no such class is registered. ClassInterface value 0 (None) means no class
+    /// COMException when no such class is registered. ClassInterfaceType.None means no class
     /// interface is generated, so COM reaches the object only through the interfaces it implements.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("1C772670-90D9-11D3-B43D-001083344685")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class NAWindowClass : GallaRel.INAWindow, GallaRel.NAWindow {
         
         /// <summary>
@@ -158,12 +158,12 @@ namespace GallaRel {
         public virtual extern void ShowMarkerReadout([System.Runtime.InteropServices.In()] bool bState);
         
         /// <summary>
-        /// Dispatch id 999 with TypeLibFunc flag 1 marks Init as restricted, so type-library
+        /// Dispatch id 999 with TypeLibFunc FRestricted marks Init as restricted, so type-library
         /// browsers and scripting clients do not offer it. Every Init in this namespace uses this
         /// same id, and this one takes a window number.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init([System.Runtime.InteropServices.In()] int iWindowID);
     }
@@ -212,7 +212,7 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("F75BC946-730D-11D4-B46C-001083344685")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public class NAWindowsClass : GallaRel.INAWindows, GallaRel.NAWindows, System.Collections.IEnumerable {
         
@@ -249,7 +249,7 @@ namespace GallaRel {
         /// Each item arrives as object and needs a cast, for example to NAWindow.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -262,11 +262,11 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("E3A5AA87-B6A8-11D5-A56A-0010B509531C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerLossSegmentClass : GallaRel.IPowerLossSegment, GallaRel.PowerLossSegment {
         
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init([System.Runtime.InteropServices.In()] int lSegmentNum);
     }
@@ -277,7 +277,7 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("1EBD5331-B6A9-11D5-A56A-0010B509531C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public class PowerLossSegmentsClass : GallaRel.IPowerLossSegments, GallaRel.PowerLossSegments, System.Collections.IEnumerable {
         
@@ -292,7 +292,7 @@ namespace GallaRel {
         /// like the single-item wrappers.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init(
                     [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GallaRel.SourcePowerCalibrator pCalibrator);
@@ -318,7 +318,7 @@ namespace GallaRel {
                     [System.Runtime.InteropServices.In()] int size = 1);
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -332,11 +332,11 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("0D31E833-B6A5-11D5-A56A-0010B509531C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerSensorCalFactorSegmentClass : GallaRel.IPowerSensorCalFactorSegment, GallaRel.PowerSensorCalFactorSegment {
         
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init(
                     [System.Runtime.InteropServices.In()] int lSensorIndex, 
@@ -348,11 +348,11 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("0E1085FF-B6A2-11D5-A56A-0010B509531C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerSensorClass : GallaRel.IPowerSensor, GallaRel.PowerSensor {
         
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init([System.Runtime.InteropServices.In()] int lSensorIndex);
     }
@@ -363,7 +363,7 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("F04682D9-B6A3-11D5-A56A-0010B509531C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public class PowerSensorsClass : GallaRel.IPowerSensors, GallaRel.PowerSensors, System.Collections.IEnumerable {
         
@@ -378,13 +378,13 @@ namespace GallaRel {
         /// pointer.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init(
                     [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GallaRel.SourcePowerCalibrator pCalibrator);
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -394,7 +394,7 @@ namespace GallaRel {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("3C32874C-781C-11D2-BA62-0060B0EB18C8")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ScpiStringParserClass : GallaRel.IScpiStringParser, GallaRel.ScpiStringParser {
         
         /// <summary>
@@ -414,11 +414,11 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("CC4B6CFF-EA24-11D3-9886-0060B0C33310")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SegmentClass : GallaRel.ISegment, GallaRel.Segment {
         
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init(
                     [System.Runtime.InteropServices.In()] int lChannelNum, 
@@ -432,7 +432,7 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("CC4B6CF8-EA24-11D3-9886-0060B0C33310")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public class SegmentsClass : GallaRel.ISegments, GallaRel.Segments, System.Collections.IEnumerable {
         
@@ -463,13 +463,13 @@ namespace GallaRel {
         /// a Channel.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init(
                     [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GallaRel.Channel pChannel);
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -483,7 +483,7 @@ namespace GallaRel {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("6E8B9449-B69B-11D5-A56A-0010B509531C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SourcePowerCalibratorClass : GallaRel.ISourcePowerCalibrator, GallaRel.SourcePowerCalibrator {
         
         /// <summary>
@@ -522,14 +522,14 @@ namespace GallaRel {
         public virtual extern void AbortPowerAcquisition();
         
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init();
     }
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("B3946528-9141-11D3-B43D-001083344685")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TraceClass : GallaRel.ITrace, GallaRel.Trace {
         
         /// <summary>
@@ -544,7 +544,7 @@ namespace GallaRel {
         /// Init takes a trace handle, where the window wrappers take a window id.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init([System.Runtime.InteropServices.In()] int iTraceHandle);
     }
@@ -555,7 +555,7 @@ namespace GallaRel {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("5F0EC094-72F9-11D4-B46C-001083344685")]
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TracesClass : GallaRel.ITraces, GallaRel.Traces, System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(0)]
@@ -568,12 +568,12 @@ namespace GallaRel {
         /// The restricted Init takes a window id.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init([System.Runtime.InteropServices.In()] int lWindowID);
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -584,7 +584,7 @@ namespace GallaRel {
     [System.Runtime.InteropServices.ComImport()]
     [System.Reflection.DefaultMemberAttribute("Start")]
     [System.Runtime.InteropServices.GuidAttribute("A52373A2-F945-11D3-988B-0060B0C33310")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TransformClass : GallaRel.ITransform, GallaRel.Transform {
         
         /// <summary>
@@ -598,19 +598,19 @@ namespace GallaRel {
         /// Init takes a measurement number.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(999)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Init([System.Runtime.InteropServices.In()] int lMeasNum);
     }
 
     /// <summary>
-    /// A dispatch-only event interface. InterfaceType 2 means IDispatch only, and TypeLibType 4096
+    /// A dispatch-only event interface. InterfaceIsIDispatch means IDispatch only, and FDispatchable
     /// marks it dispatchable, so each event arrives as an IDispatch.Invoke carrying the dispatch id
     /// on the method. A sink must answer ids 1 through 8.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("D768D89A-DF15-11D3-B44D-001083344685")]
     public interface _INetworkAnalyzerEvents {
                 

@@ -17,12 +17,12 @@ namespace GallaRel
 	
 
     /// <summary>
-    /// InterfaceType 1 is InterfaceIsIUnknown, so these methods are reached only through the vtable
+    /// InterfaceIsIUnknown means these methods are reached only through the vtable
     /// and never by dispatch IDs.
     /// </summary>
     [Guid("2C179B28-EB10-11D3-B44F-001083344685")]
     [ComImport]
-    [InterfaceType((short) 1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICalData
     {
         /// <summary>
@@ -51,7 +51,7 @@ namespace GallaRel
     /// native interface, not ICalData.
     /// </summary>
     [Guid("2E560890-A96C-11D5-8D6C-00108334AE96")]
-    [ComImport, InterfaceType((short) 1)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICalData2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -70,10 +70,10 @@ namespace GallaRel
     }
 
     /// <summary>
-    /// TypeLibType 0x1040 combines the dual and dispatchable flags. DefaultMember makes Item the
+    /// TypeLibType combines the dual and dispatchable flags. DefaultMember makes Item the
     /// default member, and inheriting IEnumerable lets foreach walk the segments.
     /// </summary>
-    [Guid("F633D9F0-B6A5-11D5-A56A-0010B509531C"), DefaultMember("Item"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("F633D9F0-B6A5-11D5-A56A-0010B509531C"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ICalFactorSegments  : System.Collections.IEnumerable 
     {
         /// <summary>
@@ -92,22 +92,22 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object index, [In, Optional, DefaultParameterValue(1)] int size);
         /// <summary>
-        /// TypeLibFunc 1 marks this method restricted. DispId 0x3e7 (999) is shared by every Init
+        /// FRestricted marks this method restricted. DispId 0x3e7 (999) is shared by every Init
         /// in this namespace; this one ties the collection to a PowerSensor and a sensor index.
         /// </summary>
-        [DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In, MarshalAs(UnmanagedType.Interface)] PowerSensor pSensor, [In] int lSensorIndex);
         /// <summary>
         /// DispId -4 is the standard new-enum ID. The custom marshaler wraps the native enumerator
         /// as an IEnumerator, and new hides the inherited IEnumerable.GetEnumerator so that foreach
         /// uses this COM-backed one.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
 
-    [Guid("5A6FE693-325C-11D4-B459-001083344685"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("5A6FE693-325C-11D4-B459-001083344685"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalKit
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
@@ -137,7 +137,7 @@ namespace GallaRel
         /// <summary>
         /// This restricted Init binds the kit interface to an NACalKit value.
         /// </summary>
-        [DispId(0x3e7), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3e7), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         void Init([In] NACalKit calKit);
     }
 
@@ -145,7 +145,7 @@ namespace GallaRel
     /// Addresses stored calibration sets by channel number or by GUID. GUIDs cross here as BSTR
     /// strings, whereas ICalSet.AttachToInternalCalSet takes a System.Guid struct.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("3E177463-A3B0-11D5-8D6C-00108334AE96"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3E177463-A3B0-11D5-8D6C-00108334AE96"), ComImport]
     public interface ICalManager
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -177,14 +177,14 @@ namespace GallaRel
     /// The runtime type of a returned object therefore depends on what the native side places in
     /// the VARIANT.
     /// </summary>
-    [ComImport, Guid("3E177467-A3B0-11D5-8D6C-00108334AE96"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("3E177467-A3B0-11D5-8D6C-00108334AE96"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalSet
     {
         /// <summary>
         /// Takes the identifier as a GUID struct, while GetGUID returns it as a BSTR string. Like
         /// the other restricted members, it is hidden from type-library browsers.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
         void AttachToInternalCalSet([In] Guid calsetGUID);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -238,7 +238,7 @@ namespace GallaRel
     /// Indexed by a VARIANT like ICalFactorSegments, but Item uses DispId 1 rather than 0 and no
     /// DefaultMember is declared, so late-bound callers get no default member here.
     /// </summary>
-    [Guid("3E177469-A3B0-11D5-8D6C-00108334AE96"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("3E177469-A3B0-11D5-8D6C-00108334AE96"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ICalSets  : System.Collections.IEnumerable 
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -248,21 +248,21 @@ namespace GallaRel
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object index);
         /// <summary>
         /// Uses the same new-enum pattern as ICalFactorSegments: DispId -4, the custom marshaler,
-        /// and TypeLibFunc 1 for restriction.
+        /// and TypeLibFunc FRestricted for restriction.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
     
-	[ComImport, Guid("5A6FE697-325C-11D4-B459-001083344685"), TypeLibType((short) 0x1040)]
+	[ComImport, Guid("5A6FE697-325C-11D4-B459-001083344685"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalStandard
     {
         /// <summary>
         /// kit is passed by reference, so any interface pointer the native side writes back
         /// replaces the caller's variable.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x3e7), MethodImpl(MethodImplOptions.InternalCall)]
         void Init([In] int standardNumber, [MarshalAs(UnmanagedType.Interface)] ref calKit kit);
     }
 	
@@ -270,7 +270,7 @@ namespace GallaRel
     /// Combines the VARIANT-based term and standard access of ICalSet, using NAErrorTerm instead of
     /// NAErrorTerm2, with acquisition and electronic calibration calls and its own SaveCalSets.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("D667AC80-F461-11D3-B450-001083344685")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("D667AC80-F461-11D3-B450-001083344685")]
     public interface ICalibrator
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -321,7 +321,7 @@ namespace GallaRel
         /// This restricted Init takes a channel number, the same kind of argument as
         /// ICalManager.CreateCalSet.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int lChannelNum);
     }
 

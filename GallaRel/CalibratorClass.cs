@@ -14,11 +14,11 @@ namespace GallaRel
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ClassInterface value 0 is ClassInterfaceType.None, so no class interface is generated and
+    /// ClassInterfaceType.None means no class interface is generated, and
     /// callers go through the listed interfaces; ComImport tells the runtime the implementation
     /// lives in the COM server.
     /// </summary>
-    [ClassInterface((short) 0), Guid("450B69B6-F466-11D3-B450-001083344685")]
+    [ClassInterface(ClassInterfaceType.None), Guid("450B69B6-F466-11D3-B450-001083344685")]
     [ComImport]
     public class CalibratorClass : ICalibrator, Calibrator, ICalibrator2, ICalData
     {
@@ -108,12 +108,12 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ICalibrator2.AcquireCalStandard2([In] NACalClass enumClass, [In, Optional, DefaultParameterValue(1)] int standardPosition, [In] NACalStandardSlidingState slidingStandardState = NACalStandardSlidingState.naNotSlidingStd);
         /// <summary>
-        /// TypeLibFunc flag 1 is FRestricted, hiding Init from scripting and type browsers; DispId
+        /// TypeLibFunc FRestricted hides Init from scripting and type browsers; DispId
         /// 0x3e7 is 999.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x3e7)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x3e7)]
         public virtual extern void Init([In] int lChannelNum);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         extern void ICalibrator2.Init([In] int lChannelNum);
         /// <summary>
         /// A SpecialName get_/set_ pair is how an indexed COM property appears in C#: the module

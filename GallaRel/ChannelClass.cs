@@ -13,7 +13,7 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("FD12ACB5-3881-11D3-885B-0060B0CC78C5"), ClassInterface((short) 0)]
+    [Guid("FD12ACB5-3881-11D3-885B-0060B0CC78C5"), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class ChannelClass : IChannel, Channel, ISourcePowerCalData
     {
@@ -98,7 +98,7 @@ namespace GallaRel
         public virtual extern object getSourcePowerCalData([In] int SourcePort);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34)]
         public virtual extern void putSourcePowerCalData([In] int SourcePort, [In, MarshalAs(UnmanagedType.Struct)] object varData);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Init([In] int lChannelNum);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void getSourcePowerCalDataScalar([In] int SourcePort, [In, Out] ref int pNumValues, out float pVals);

@@ -10,7 +10,7 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), DefaultMember("Item"), Guid("696E6975-33D8-11D3-8858-0060B0CC78C5")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), Guid("696E6975-33D8-11D3-8858-0060B0CC78C5")]
     public class ChannelsClass : IChannels, Channels, IEnumerable
     {
         /// <summary>
@@ -28,7 +28,7 @@ namespace GallaRel
         /// IEnumerator so foreach works.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
     }
 }

@@ -9,11 +9,11 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), DefaultMember("Start"), Guid("A52373A3-F945-11D3-988B-0060B0C33310")]
+    [ClassInterface(ClassInterfaceType.None), DefaultMember("Start"), Guid("A52373A3-F945-11D3-988B-0060B0C33310")]
     [ComImport]
     public class GatingClass : IGating, Gating
     {
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7)]
         public virtual extern void Init([In] int lMeasNum);
     }
 }

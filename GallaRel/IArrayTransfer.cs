@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 
 namespace GallaRel
 {
-	[ComImport, InterfaceType(((short)1)), Guid("C8B2747B-D940-4D45-9545-245F8867DE4F")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("C8B2747B-D940-4D45-9545-245F8867DE4F")]
 	public interface IArrayTransfer
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -36,7 +36,7 @@ namespace GallaRel
 		void putNAComplex(NADataStore DataStore, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
 	}
 
-	[ComImport, InterfaceType(((short)1)), Guid("F86B6EBE-E3E8-45CE-AFAA-F8DEE3CBC27B")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("F86B6EBE-E3E8-45CE-AFAA-F8DEE3CBC27B")]
 	public interface IArrayTransfer2
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

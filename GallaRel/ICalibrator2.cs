@@ -12,7 +12,7 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), ComImport, Guid("C6F2FF33-F5C9-4710-8651-68093293B65A")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("C6F2FF33-F5C9-4710-8651-68093293B65A")]
     public interface ICalibrator2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -46,7 +46,7 @@ namespace GallaRel
         void SaveCalSets();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AcquireCalStandard2([In] NACalClass enumClass, [In, Optional, DefaultParameterValue(1)] int standardPosition, [In] NACalStandardSlidingState slidingStandardState = NACalStandardSlidingState.naNotSlidingStd);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int lChannelNum);
         NADirection AcquisitionDirection { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         bool Simultaneous2PortAcquisition { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }

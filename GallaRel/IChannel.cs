@@ -10,7 +10,7 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("F8E57131-2B34-416A-8ACE-A2E325BD62A5"), TypeLibType((short) 0x1040)]
+    [Guid("F8E57131-2B34-416A-8ACE-A2E325BD62A5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IChannel
     {
@@ -68,7 +68,7 @@ namespace GallaRel
         object getSourcePowerCalData([In] int SourcePort);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34)]
         void putSourcePowerCalData([In] int SourcePort, [In, MarshalAs(UnmanagedType.Struct)] object varData);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Init([In] int lChannelNum);
     }
 }

@@ -11,7 +11,7 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), DefaultMember("Item"), Guid("4950936A-BCC8-458A-8230-3C37FBFF9314")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item"), Guid("4950936A-BCC8-458A-8230-3C37FBFF9314")]
     public interface IChannels : IEnumerable
     {
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -24,7 +24,7 @@ namespace GallaRel
         /// new hides IEnumerable.GetEnumerator, so foreach over an IChannels binds to this one.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
     }
 }

@@ -10,10 +10,10 @@ namespace GallaRel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), DefaultMember("Start"), Guid("CD2F7E3A-713F-4B7B-9EA9-5382BE16A7D5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Start"), Guid("CD2F7E3A-713F-4B7B-9EA9-5382BE16A7D5")]
     public interface IGating
     {
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e7)]
         void Init([In] int lMeasNum);
     }
 }

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace GallaRel
 {
-	[ComImport, TypeLibType(((short)4160)), Guid("D3C96BEE-781B-11D2-BA62-0060B0EB18C8")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D3C96BEE-781B-11D2-BA62-0060B0EB18C8")]
 	public interface IScpiStringParser
 	{
 		[DispId(1)]

@@ -10,7 +10,7 @@ using System.Collections;
 namespace GallaRel
 {
 
-[ComImport, TypeLibType(((short)4160)), Guid("CC4B6CF7-EA24-11D3-9886-0060B0C33310"), DefaultMember("Item")] 
+[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CC4B6CF7-EA24-11D3-9886-0060B0C33310"), DefaultMember("Item")] 
 public interface ISegments : IEnumerable
 {
 	/// <summary>
@@ -31,14 +31,14 @@ public interface ISegments : IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
 	void Remove([In, MarshalAs(UnmanagedType.Struct)] object index, [In, Optional, DefaultParameterValue(1)] int size);
 
-	[TypeLibFunc(1), DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 	void Init([In, MarshalAs(UnmanagedType.Interface)] Channel pChannel);
 
 	/// <summary>
 	/// DispId -4 is the enumerator slot; the custom marshaler wraps the returned IEnumVARIANT as an
 	/// IEnumerator so that foreach works.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(1)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	new IEnumerator GetEnumerator();
 }

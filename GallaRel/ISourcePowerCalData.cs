@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace GallaRel
 {
-	[ComImport, InterfaceType(((short)1)), Guid("A3691ADA-B698-11D5-A56A-0010B509531C"), TypeLibType((short)64)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("A3691ADA-B698-11D5-A56A-0010B509531C"), TypeLibType(TypeLibTypeFlags.FDual)]
 	public interface ISourcePowerCalData
 	{
 		/// <summary>

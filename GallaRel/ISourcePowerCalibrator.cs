@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace GallaRel
 {
-	[ComImport, TypeLibType(((short)4160)), Guid("6E8B9448-B69B-11D5-A56A-0010B509531C")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6E8B9448-B69B-11D5-A56A-0010B509531C")]
 	public interface ISourcePowerCalibrator
 	{
 		[DispId(8)]
@@ -29,10 +29,10 @@ namespace GallaRel
 		void AbortPowerAcquisition();
 
 		/// <summary>
-		/// Init carries TypeLibFunc(1), the restricted flag, and uses DispId 999 like the other
+		/// Init carries TypeLibFunc FRestricted, the restricted flag, and uses DispId 999 like the other
 		/// Init members in this layer.
 		/// </summary>
-		[DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+		[DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void Init();
 	}
 

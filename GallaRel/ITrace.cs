@@ -8,13 +8,13 @@ using System.Runtime.CompilerServices;
 
 namespace GallaRel
 {
-	[ComImport, TypeLibType(((short)4160)), Guid("251E2B5B-90B3-11D3-B43D-001083344685")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("251E2B5B-90B3-11D3-B43D-001083344685")]
 	public interface ITrace
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
 		void AutoScale();
 
-		[DispId(999), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(999), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void Init([In] int iTraceHandle);
 	}
 

@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace GallaRel
 {
-	[ComImport, TypeLibType(((short)4160)), Guid("A52373A0-F945-11D3-988B-0060B0C33310"), DefaultMember("Start")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A52373A0-F945-11D3-988B-0060B0C33310"), DefaultMember("Start")]
 	public interface ITransform
 	{
 		[DispId(9)]
@@ -17,7 +17,7 @@ namespace GallaRel
 		void SetFrequencyLowPass();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), 
-		DispId(999), TypeLibFunc(1)]
+		DispId(999), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void Init([In] int lMeasNum);
 	}
 

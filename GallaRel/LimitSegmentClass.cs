@@ -9,13 +9,13 @@ using System.Reflection;
 
 namespace GallaRel
 {
-	[ClassInterface(((short)0)), Guid("93A1ACAA-1189-11D4-988C-0060B0C33310")]
+	[ClassInterface(ClassInterfaceType.None), Guid("93A1ACAA-1189-11D4-988C-0060B0C33310")]
 	[ComImport, DefaultMember("Type")]
 	public class LimitSegmentClass : ILimitSegment, LimitSegment
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(999)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Init([In] int lMeasNum, [In] int lSegNum);
 	}
 

@@ -15,16 +15,16 @@ namespace GallaRel
 	/// With ClassInterface None, callers reach these members through the listed interfaces instead
 	/// of a generated class interface.
 	/// </summary>
-	[ClassInterface(((short)0)), Guid("93A1ACAB-1189-11D4-988C-0060B0C33310")]
+	[ClassInterface(ClassInterfaceType.None), Guid("93A1ACAB-1189-11D4-988C-0060B0C33310")]
 	[ComImport, DefaultMember("Item")]
 	public class LimitTestClass : ILimitTest, LimitTest, IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(999)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Init([In] int lMeasNum);
 
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 

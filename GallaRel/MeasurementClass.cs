@@ -17,7 +17,7 @@ namespace GallaRel
 	/// Because of ClassInterface None plus ComImport, new MeasurementClass() creates the object by
 	/// this Guid and no class interface is generated.
 	/// </summary>
-	[ClassInterface(((short)0)), Guid("A60CF5B1-B874-11D2-BC46-0060B0B52EA7")]
+	[ClassInterface(ClassInterfaceType.None), Guid("A60CF5B1-B874-11D2-BC46-0060B0B52EA7")]
 	[ComImport]
 	public class MeasurementClass : IMeasurement, Measurement, INACustomMeasurement, IArrayTransfer, IArrayTransfer2
 	{
@@ -96,10 +96,10 @@ namespace GallaRel
 		public virtual extern void DataToDivisor();
 
 		/// <summary>
-		/// TypeLibFunc 65 combines the restricted and hidden flags, which keeps Init out of type
+		/// TypeLibFunc combines the restricted and hidden flags, which keeps Init out of type
 		/// browsers and macro languages.
 		/// </summary>
-		[TypeLibFunc(65), DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(999), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void Init([In] int lMeasNum);
 
 		/// <summary>
