@@ -33,7 +33,7 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
             if (inputYData.Length == 0) throw new ApplicationException("Cannot process zero length trace");
 
             // Create and zero-fill space for result
-            outputYData = new double[inputYData.Length - 1 + 1];
+            outputYData = new double[inputYData.Length];
             int idx = 0;
             // Get the index bounds of non-NaN portion of InputArray first and last non-Nan index
             int firstValueIndex = 0;
@@ -48,7 +48,7 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
                 while (double.IsNaN(inputYData[lastValueIndex]))
                     lastValueIndex -= 1;
             }
-            catch (System.IndexOutOfRangeException ex)
+            catch (System.IndexOutOfRangeException)
             {
                 throw new ApplicationException("All values in the trace were: Not a Number (NaN).");
             }
@@ -112,7 +112,7 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
             for (idx = 0; idx <= startIndex - 1; idx++)
                 outputYData[idx] = double.NaN;
             // NaN-fill rest of array to the right of Processing Stop
-            for (idx = outputYData.Length - 1; idx >= stopIndex + 1; idx += -1)
+            for (idx = outputYData.Length - 1; idx >= stopIndex + 1; idx--)
                 outputYData[idx] = double.NaN;
         }
         #endregion
@@ -127,8 +127,8 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
             // Verify input
             if (inputYData.Length == 0) throw new ApplicationException("Cannot process zero length trace");
 
-            // Create and space for result and initialize to zeros
-            outputYData = new double[inputYData.Length - 1 + 1];
+            // Create space for result and initialize to zeros
+            outputYData = new double[inputYData.Length];
             int idx = 0;
 
             // Get the index bounds of non-NaN portion of InputArray first and last non-Nan index
@@ -141,7 +141,7 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
                 while (double.IsNaN(inputYData[lastValueIndex]))
                     lastValueIndex -= 1;
             }
-            catch (System.IndexOutOfRangeException ex)
+            catch (System.IndexOutOfRangeException)
             {
                 throw new ApplicationException("All values in the trace were: Not a Number (NaN).");
             }
@@ -161,7 +161,7 @@ namespace Agilent.RALVITRA.Solnono.PostProcessingInterfaces
             for (idx = 0; idx <= inSubStart - 1; idx++)
                 outputYData[idx] = double.NaN;
             // NaN-fill rest of array to the right of Processing Stop
-            for (idx = outputYData.Length - 1; idx >= inSubEnd + 1; idx += -1)
+            for (idx = outputYData.Length - 1; idx >= inSubEnd + 1; idx--)
                 outputYData[idx] = double.NaN;
         }
         #endregion
