@@ -30,10 +30,10 @@ namespace GallaRel
 		void putScalar(NADataFormat eFormat, [In] int lNumValues, [In] ref float pArrayOfScalar);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void putComplex(NADataStore DataStore, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		void putComplex(NADataStore DataStore, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void putNAComplex(NADataStore DataStore, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		void putNAComplex(NADataStore DataStore, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 	}
 
 	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("F86B6EBE-E3E8-45CE-AFAA-F8DEE3CBC27B")]
@@ -55,10 +55,10 @@ namespace GallaRel
 		void putScalar(NADataFormat eFormat, [In] int lNumValues, [In] ref float pArrayOfScalar);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void putComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		void putComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void putNAComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		void putNAComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 	}
 
 }

@@ -153,10 +153,10 @@ namespace GallaRel
 		/// buffers for the two parts.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void putComplex(NADataStore DataStore, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		public virtual extern void putComplex(NADataStore DataStore, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void putNAComplex(NADataStore DataStore, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		public virtual extern void putNAComplex(NADataStore DataStore, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 
 		/// <summary>
 		/// This overload and the ones after it match the NADataStore versions above but name the
@@ -182,13 +182,13 @@ namespace GallaRel
 		extern void IArrayTransfer2.putScalar(NADataFormat eFormat, [In] int lNumValues, [In] ref float pArrayOfScalar);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void putComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		public virtual extern void putComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, ref float pReal, ref float pImag, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 
 		/// <summary>
 		/// displayFormat defaults to naDataFormat_Polar, as in the NADataStore overload.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void putNAComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue((object)(NADataFormat)(NADataFormat.naDataFormat_Polar))] NADataFormat displayFormat);
+		public virtual extern void putNAComplex([In, MarshalAs(UnmanagedType.BStr)] string BufferName, [In] int lNumValues, [In] ref NAComplex pArrayOfComplex, [In, Optional, DefaultParameterValue(NADataFormat.naDataFormat_Polar)] NADataFormat displayFormat);
 	}
 
 }
